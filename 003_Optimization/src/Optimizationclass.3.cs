@@ -21,117 +21,7 @@ namespace Optimization
   /// </remarks>
   public partial class Optimizationclass : IDisposable
   {
-    #region Constructors
-
-    /// <summary internal= "true">
-    /// The static constructor instantiates and initializes the MATLAB Compiler Runtime instance.
-    /// </summary>
-    static Optimizationclass()
-    {
-      if (MWMCR.MCRAppInitialized)
-      {
-        try
-        {
-          Assembly assembly= Assembly.GetExecutingAssembly();
-
-          string ctfFilePath= assembly.Location;
-
-          int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
-
-          ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
-
-          string ctfFileName = "Optimization.ctf";
-
-          Stream embeddedCtfStream = null;
-
-          String[] resourceStrings = assembly.GetManifestResourceNames();
-
-          foreach (String resourceString in resourceStrings)
-          {
-            if (String.Compare(resourceString, ctfFileName, StringComparison.CurrentCultureIgnoreCase) == 0)
-            {
-              embeddedCtfStream = assembly.GetManifestResourceStream(resourceString);
-              break;
-            }
-          }
-          mcr = new MWMCR("optimization5"+ ";" + "optimizationFA1"+ ";" + "optimizationFA2",
-                          ctfFilePath, embeddedCtfStream, true);
-        }
-        catch(Exception ex)
-        {
-          ex_ = new Exception("MathWorks.MATLAB.NET.Utility.MWMCR method call failed.", ex);
-        }
-      }
-      else
-      {
-        ex_ = new ApplicationException("MWArray assembly could not be initialized.");
-      }
-    }
-
-
-    /// <summary>
-    /// Constructs a new instance of the Optimization.Optimizationclass class.
-    /// </summary>
-    public Optimizationclass()
-    {
-      if(ex_ != null)
-      {
-        throw ex_;
-      }
-    }
-    #endregion Constructors
-
-    #region Finalize
-
-    /// <summary internal= "true">
-    /// Class destructor called by the CLR garbage collector.
-    /// </summary>
-    ~Optimizationclass()
-    {
-      Dispose(false);
-    }
-
-    /// <summary>
-    /// Frees the native resources associated with this object
-    /// </summary>
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-    #endregion Finalize
-
     #region Methods
-
-    /// <summary>
-    /// Provides a single output, 0-input interface to the optimization5 MATLAB function.
-    /// </summary>
-    /// <returns>MWArray representing the function output</returns>
-    public MWArray optimization5()
-    {
-      return mcr.EvaluateFunction("optimization5", new MWArray[]{});
-    }
-
-    /// <summary>
-    /// Provides a single output, 1-input interface to the optimization5 MATLAB function.
-    /// </summary>
-    /// <returns>MWArray representing the function output</returns>
-    /// <param name="X">MWArray representing the function input</param>
-    public MWArray optimization5(MWArray X)
-    {
-      return mcr.EvaluateFunction("optimization5", X);
-    }
-
-    /// <summary>
-    /// Provides a single output, 2-input interface to the optimization5 MATLAB function.
-    /// </summary>
-    /// <returns>MWArray representing the function output</returns>
-    /// <param name="X">MWArray representing the function input</param>
-    /// <param name="X1">MWArray representing the function input</param>
-    public MWArray optimization5(MWArray X, MWArray X1)
-    {
-      return mcr.EvaluateFunction("optimization5", X, X1);
-    }
 
     /// <summary>
     /// Provides a single output, 3-input interface to the optimization5 MATLAB function.
@@ -768,10 +658,5 @@ namespace Optimization
                                   X8, ResultGenerationNo);
     }
     #endregion Methods
-
-#region Class Members
-
-    private static Exception ex_= null;
-#endregion
   }
 }
