@@ -52,12 +52,11 @@ namespace FA
          // below.
          string ctfFilePath= assembly.Location;
          
-         // Finds the final backslash, which separates the directory from the file name. The path
-         // must contain one, because a result of -1 would make the Remove call below throw
-         // ArgumentOutOfRangeException inside the static constructor.
-         int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+         // Finds the final separator of this platform (a backslash on Windows), which separates
+         // the directory from the file name.
+         int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
          
-         // Drops everything from the last backslash onward, leaving the directory without a
+         // Drops everything from the last separator onward, leaving the directory without a
          // trailing separator. For example, for the location dir\bin\FA.dll the last backslash is
          // at index 7, the length is 14, and Remove(7, 7) leaves dir\bin.
          ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));

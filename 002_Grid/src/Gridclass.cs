@@ -77,10 +77,10 @@ namespace Grid
         // the assembly's file name.
         string ctfFilePath= assembly.Location;
 
-        // The path is split on the last backslash, so a Windows-style path is expected here.
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        // The path is split on the platform's last directory separator (a backslash on Windows).
+        int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
-        // This cuts from the last backslash to the end, leaving only the folder. For example,
+        // This cuts from the last separator to the end, leaving only the folder. For example,
         // "C:\app\bin\Grid.dll" has its last backslash at index 10, so 21 - 10 = 11 characters are
         // removed and "C:\app\bin" remains, with no trailing separator.
         ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));

@@ -31,9 +31,9 @@ namespace Optimization
             // program, so the wrapper DLL and its archive must be deployed together.
             Assembly assembly= Assembly.GetExecutingAssembly(); 
             string ctfFilePath= assembly.Location; 
-            // This keeps only the directory part of the assembly path. It depends on a backslash
-            // separator, so a path with no backslash would give -1 here and make Remove throw.
-            int lastDelimiter = ctfFilePath.LastIndexOf(@"\"); 
+            // This keeps only the directory part of the assembly path, cut at the platform's
+            // directory separator (a backslash on Windows).
+            int lastDelimiter = ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar); 
             // For example, "C:\app\bin\Optimization.dll" becomes "C:\app\bin", with no trailing
             // separator.
             ctfFilePath = ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter)); 

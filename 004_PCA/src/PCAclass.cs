@@ -31,12 +31,11 @@ namespace PCA {
 
                 string ctfFilePath= assembly.Location;
 
-                // Only a backslash is treated as the separator. Location must contain one; with
-                // none, LastIndexOf gives -1 and Remove throws ArgumentOutOfRangeException inside
-                // the static constructor.
-                int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+                // The platform's directory separator (a backslash on Windows) is treated as the
+                // separator.
+                int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
-                // Drops everything from the last backslash onward, including the separator itself.
+                // Drops everything from the last separator onward, including the separator itself.
                 // For example, C:\apps\bin\PCA.dll becomes C:\apps\bin, with no trailing
                 // backslash.
                 ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));

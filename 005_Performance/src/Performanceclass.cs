@@ -33,11 +33,11 @@ namespace Performance
           
                 string ctfFilePath= assembly.Location;
 
-                // Finds the last backslash in the assembly's full path so the folder can be split
-                // from the file name.
-                int lastDelimiter = ctfFilePath.LastIndexOf(@"\");
+                // Finds the last directory separator (a backslash on Windows) in the assembly's
+                // full path so the folder can be split from the file name.
+                int lastDelimiter = ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
                     
-                // Cuts from the last backslash to the end, so the trailing separator goes too. For
+                // Cuts from the last separator to the end, so the trailing separator goes too. For
                 // "C:\apps\Performance.dll" (length 23, last backslash at index 7), Remove(7, 16)
                 // leaves "C:\apps".
                 ctfFilePath = ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));

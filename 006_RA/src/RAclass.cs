@@ -312,8 +312,8 @@ namespace RA
 
         string ctfFilePath= assembly.Location;
 
-        int lastDelimStart= ctfFilePath.LastIndexOf("\\");
-        // Removes the last backslash and the file name after it, so C:\app\RA.dll becomes C:\app.
+        int lastDelimStart= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
+        // Removes the last separator and the file name after it, so C:\app\RA.dll becomes C:\app.
         ctfFilePath= ctfFilePath.Remove(lastDelimStart, (ctfFilePath.Length - lastDelimStart));
 
         string ctfFileName = "RA.ctf";
