@@ -106,7 +106,8 @@ namespace Tests
       foreach (Type type in Classes)
       {
         object instance = Activator.CreateInstance(type);
-        foreach (MethodInfo method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+        const BindingFlags declared = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+        foreach (MethodInfo method in type.GetMethods(declared)
                                           .Where(m => m.Name != "Dispose" && m.Name != "WaitForFiguresToDie"))
         {
           ParameterInfo[] parameters = method.GetParameters();
@@ -114,7 +115,8 @@ namespace Tests
           bool counted = parameters.Length > 0 && parameters[0].ParameterType == typeof(int);
           int inputCount = raw ? 3 : parameters.Length - (counted ? 1 : 0);
           MWArray[] inputs = Enumerable.Range(1, inputCount)
-                                       .Select(i => (MWArray)new MWNumericArray(new double[,] { { i } })).ToArray();
+                                       .Select(i => (MWArray)new MWNumericArray(new double[,] { { i } }))
+                                       .ToArray();
           int count = counted ? 2 : 1;
           object[] args = raw ? new object[] { count, null, inputs }
                         : (counted ? new object[] { count } : new object[0]).Concat(inputs).ToArray();
@@ -122,8 +124,8 @@ namespace Tests
           object result = method.Invoke(instance, args);
           MWArray[] outputs = raw ? (MWArray[])args[1] : result as MWArray[] ?? new[] { (MWArray)result };
           string call = method.Name + "(" + string.Join(", ", inputs.Select(i => i.ToString())) + ")";
-          if (!outputs.Select(o => o.ToString())
-                      .SequenceEqual(Enumerable.Range(1, count).Select(i => call + " output " + i + " of " + count)))
+          var wanted = Enumerable.Range(1, count).Select(i => call + " output " + i + " of " + count);
+          if (!outputs.Select(o => o.ToString()).SequenceEqual(wanted))
           {
             faults.Add(type.Name + "." + method + " gave " + outputs.FirstOrDefault());
           }

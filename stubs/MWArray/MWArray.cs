@@ -31,7 +31,8 @@ namespace MathWorks.MATLAB.NET.Arrays
     public override string ToString()
     {
       var rows = Enumerable.Range(0, values.GetLength(0)).Select(r => string.Join(" ",
-        Enumerable.Range(0, values.GetLength(1)).Select(c => values[r, c].ToString(CultureInfo.InvariantCulture))));
+        Enumerable.Range(0, values.GetLength(1))
+                  .Select(c => values[r, c].ToString(CultureInfo.InvariantCulture))));
       return "[" + string.Join("; ", rows) + "]";
     }
   }
