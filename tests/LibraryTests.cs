@@ -12,10 +12,15 @@ namespace Tests
     static readonly MWArray X = new MWNumericArray(new double[,] { { 1, 2 }, { 3, 4 } });
     static readonly MWArray G = new MWNumericArray(new double[,] { { 5 } });
 
+    /// <summary>What the runtime answers to a call asked for count outputs.</summary>
+    static IEnumerable<string> Expected(string call, int count)
+    {
+      return Enumerable.Range(1, count).Select(i => call + " output " + i + " of " + count);
+    }
+
     static void AssertOutputs(string call, int count, MWArray[] outputs)
     {
-      Assert.Equal(Enumerable.Range(1, count).Select(i => call + " output " + i + " of " + count),
-                   outputs.Select(o => o.ToString()));
+      Assert.Equal(Expected(call, count), outputs.Select(o => o.ToString()));
     }
 
     /// <summary>Checks a call made in its single-result form, for 3 outputs and for 2 in argsOut.</summary>
@@ -124,8 +129,7 @@ namespace Tests
           object result = method.Invoke(instance, args);
           MWArray[] outputs = raw ? (MWArray[])args[1] : result as MWArray[] ?? new[] { (MWArray)result };
           string call = method.Name + "(" + string.Join(", ", inputs.Select(i => i.ToString())) + ")";
-          var wanted = Enumerable.Range(1, count).Select(i => call + " output " + i + " of " + count);
-          if (!outputs.Select(o => o.ToString()).SequenceEqual(wanted))
+          if (!outputs.Select(o => o.ToString()).SequenceEqual(Expected(call, count)))
           {
             faults.Add(type.Name + "." + method + " gave " + outputs.FirstOrDefault());
           }
@@ -134,13 +138,10 @@ namespace Tests
       Assert.Empty(faults);
     }
 
+    public static IEnumerable<object[]> EachClass = Classes.Select(type => new object[] { type });
+
     [Theory]
-    [InlineData(typeof(FA.FAclass))]
-    [InlineData(typeof(Grid.Gridclass))]
-    [InlineData(typeof(Optimization.Optimizationclass))]
-    [InlineData(typeof(PCA.PCAclass))]
-    [InlineData(typeof(Performance.Performanceclass))]
-    [InlineData(typeof(RA.RAclass))]
+    [MemberData(nameof(EachClass))]
     public void Disposing_an_instance_twice_leaves_another_instance_working(Type type)
     {
       object other = Activator.CreateInstance(type);
