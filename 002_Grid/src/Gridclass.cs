@@ -81,7 +81,7 @@ namespace Grid
         int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
         // This cuts from the last separator to the end, leaving only the folder. For example,
-        // "C:\app\bin\Grid.dll" has its last backslash at index 10, so 21 - 10 = 11 characters are
+        // "C:\app\bin\Grid.dll" has its last backslash at index 10, so 19 - 10 = 9 characters are
         // removed and "C:\app\bin" remains, with no trailing separator.
         ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 

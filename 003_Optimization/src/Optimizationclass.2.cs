@@ -1075,8 +1075,8 @@ namespace Optimization
     /// <see cref="MATLAB Documentation"/>
     public MWArray optimization5(MWArray X, MWArray X1)
     {
-      // Both inputs by position; first output only, and there is no form here that returns more
-      // than one output of optimization5.
+      // Both inputs by position; first output only. The forms that return more than one output
+      // of optimization5 are in Optimizationclass.3.cs.
       return mcr.EvaluateFunction("optimization5", X, X1);
     }
 

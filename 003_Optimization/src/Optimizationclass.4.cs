@@ -903,8 +903,8 @@ namespace Optimization
     ///
     public MWArray[] optimizationFA4(int numArgsOut)
     {
-      // This is the only FA4 form that takes an output count. It always sends zero inputs, so a
-      // caller needing several outputs from FA4 cannot also supply inputs through this class.
+      // This FA4 form that takes an output count sends zero inputs; the counted forms that also
+      // take inputs are in Optimizationclass.5.cs.
       return mcr.EvaluateFunction(numArgsOut, "optimizationFA4", new MWArray[]{});
     }
 

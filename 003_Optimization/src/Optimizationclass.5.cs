@@ -924,8 +924,8 @@ namespace Optimization
         ///
         public MWArray optimizationUD2(MWArray X, MWArray X2)
         {
-          // Two inputs, first result only. Calls with more inputs have no fixed-arity overload in
-          // this class.
+          // Two inputs, first result only. The forms with more inputs are in
+          // Optimizationclass.6.cs.
           return mcr.EvaluateFunction("optimizationUD2", X, X2);
         }
 

@@ -193,9 +193,8 @@ namespace Optimization
     ///
     public MWArray optimizationUD2(MWArray X, MWArray X2, MWArray X3)
     {
-            // For optimizationUD2, the single-result forms start at three inputs. There is no
-            // single-result call with zero, one or two inputs, so shorter calls must use the
-            // numArgsOut forms.
+            // The single-result optimizationUD2 forms with zero, one or two inputs are in
+            // Optimizationclass.5.cs.
             return mcr.EvaluateFunction("optimizationUD2", X, X2, X3);
     }
     /// <summary>
@@ -414,8 +413,7 @@ namespace Optimization
     /// </summary>
     public MWArray optimizationUD3()
     {
-      // Unlike optimizationUD2, optimizationUD3 has a single-result form with no inputs at all. It
-      // returns only the first result of the routine.
+      // This form calls optimizationUD3 with no inputs and returns only the first result.
       return mcr.EvaluateFunction("optimizationUD3");
     }
     /// <summary>
@@ -741,8 +739,8 @@ namespace Optimization
     /// </summary>
     public MWArray optimizationUD5()
     {
-      // optimizationUD5 has only this one form. It sends no inputs and returns only the first
-      // result. There is no way here to pass inputs to it or to ask for more than one result.
+      // This optimizationUD5 form sends no inputs and returns only the first result; its other
+      // forms are in Optimizationclass.7.cs.
       return mcr.EvaluateFunction("optimizationUD5");
     }
   }

@@ -779,9 +779,8 @@ namespace Optimization
     ///
     public MWArray[] optimization2(int numArgsOut)
     {
-      // The typed multi-result overloads of optimization2 stop at two inputs, so asking for
-      // several results with more inputs needs the array-based call on another wrapper, or an
-      // extension of this class.
+      // The typed multi-result overloads of optimization2 here stop at two inputs; those with
+      // three to eight inputs are in Optimizationclass.2.cs.
       return mcr.EvaluateFunction(numArgsOut, "optimization2", new MWArray[]{});
     }
 
