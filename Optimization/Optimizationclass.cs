@@ -780,7 +780,7 @@ namespace Optimization
     public MWArray[] optimization2(int numArgsOut)
     {
       // The typed multi-result overloads of optimization2 here stop at two inputs; those with
-      // three to eight inputs are in Optimizationclass.2.cs.
+      // three to eight inputs are in Optimizationclass.Optimization2To5.cs.
       return mcr.EvaluateFunction(numArgsOut, "optimization2", new MWArray[]{});
     }
 

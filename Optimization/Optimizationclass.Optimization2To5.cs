@@ -1076,7 +1076,7 @@ namespace Optimization
     public MWArray optimization5(MWArray X, MWArray X1)
     {
       // Both inputs by position; first output only. The forms that return more than one output
-      // of optimization5 are in Optimizationclass.3.cs.
+      // of optimization5 are in Optimizationclass.Optimization5ToFA2.cs.
       return mcr.EvaluateFunction("optimization5", X, X1);
     }
 

@@ -925,7 +925,7 @@ namespace Optimization
         public MWArray optimizationUD2(MWArray X, MWArray X2)
         {
           // Two inputs, first result only. The forms with more inputs are in
-          // Optimizationclass.6.cs.
+          // Optimizationclass.OptimizationUD2ToUD5.cs.
           return mcr.EvaluateFunction("optimizationUD2", X, X2);
         }
 

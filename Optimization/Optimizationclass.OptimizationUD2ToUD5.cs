@@ -194,7 +194,7 @@ namespace Optimization
     public MWArray optimizationUD2(MWArray X, MWArray X2, MWArray X3)
     {
             // The single-result optimizationUD2 forms with zero, one or two inputs are in
-            // Optimizationclass.5.cs.
+            // Optimizationclass.OptimizationFA4ToUD2.cs.
             return mcr.EvaluateFunction("optimizationUD2", X, X2, X3);
     }
     /// <summary>
@@ -740,7 +740,7 @@ namespace Optimization
     public MWArray optimizationUD5()
     {
       // This optimizationUD5 form sends no inputs and returns only the first result; its other
-      // forms are in Optimizationclass.7.cs.
+      // forms are in Optimizationclass.OptimizationUD5.cs.
       return mcr.EvaluateFunction("optimizationUD5");
     }
   }

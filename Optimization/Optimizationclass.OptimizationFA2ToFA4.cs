@@ -904,7 +904,7 @@ namespace Optimization
     public MWArray[] optimizationFA4(int numArgsOut)
     {
       // This FA4 form that takes an output count sends zero inputs; the counted forms that also
-      // take inputs are in Optimizationclass.5.cs.
+      // take inputs are in Optimizationclass.OptimizationFA4ToUD2.cs.
       return mcr.EvaluateFunction(numArgsOut, "optimizationFA4", new MWArray[]{});
     }
 
