@@ -9,7 +9,7 @@ namespace Grid
   #region Class Gridclass
 
   /// <summary>
-  /// The Gridclass class provides a CLS compliant, Object (native) interface to
+  /// The Gridclass class provides a CLS compliant, MWArray interface to
   /// the M-functions contained in the files:
   /// <newpara></newpara>
   /// Comb.m

@@ -10,7 +10,7 @@ using MathWorks.MATLAB.NET.Utility;
 namespace Optimization
 {
   /// <summary>
-  /// The Optimizationclass class provides a CLS compliant, Object (native) interface to the MATLAB
+  /// The Optimizationclass class provides a CLS compliant, MWArray interface to the MATLAB
   /// functions contained in the files:
   /// +Optimization/optimization5.m
   /// +Optimization/optimizationFA1.m

@@ -13,7 +13,7 @@ namespace Optimization
     #region Methods
 
     /// <summary>
-    /// Provides the standard 0-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 0-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -37,7 +37,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 1-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 1-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -61,7 +61,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 2-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 2-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -86,7 +86,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 3-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 3-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -112,7 +112,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 4-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 4-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -140,7 +140,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 5-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 5-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -169,7 +169,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 6-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 6-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -199,7 +199,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 7-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 7-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -230,7 +230,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 8-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 8-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -262,7 +262,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 9-input Objectclass interface to the optimizationFA2
+    /// Provides the standard 9-input interface to the optimizationFA2
     /// MATLAB function.
     /// </summary>
     /// <remarks>
@@ -322,7 +322,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 0-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 0-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <returns>An MWArray containing the first output argument.</returns>
@@ -336,7 +336,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 1-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 1-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -351,7 +351,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 2-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 2-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -367,7 +367,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 3-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 3-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -384,7 +384,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 4-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 4-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -401,7 +401,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 5-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 5-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -421,7 +421,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 6-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 6-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -442,7 +442,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 7-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 7-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -463,7 +463,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 8-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 8-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -485,7 +485,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 9-input Objectclass interface to the optimizationFA3
+    /// Provides a single output, 9-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -509,7 +509,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 0-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 0-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -526,7 +526,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 1-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 1-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -543,7 +543,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 2-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 2-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -561,7 +561,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 3-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 3-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -580,7 +580,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 4-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 4-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -600,7 +600,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 5-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 5-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -622,7 +622,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 6-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 6-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -645,7 +645,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 7-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 7-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -668,7 +668,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 8-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 8-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -692,7 +692,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 9-input Objectclass interface to the optimizationFA3
+    /// Provides the standard 9-input interface to the optimizationFA3
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>
@@ -734,7 +734,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 0-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 0-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <returns>An MWArray containing the first output argument.</returns>
@@ -748,7 +748,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 1-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 1-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -763,7 +763,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 2-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 2-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -778,7 +778,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 3-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 3-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -795,7 +795,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 4-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 4-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -812,7 +812,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 5-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 5-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -830,7 +830,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 6-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 6-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -850,7 +850,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 7-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 7-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -871,7 +871,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides a single output, 8-input Objectclass interface to the optimizationFA4
+    /// Provides a single output, 8-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="TD">Input argument #1</param>
@@ -894,7 +894,7 @@ namespace Optimization
 
 
     /// <summary>
-    /// Provides the standard 0-input Objectclass interface to the optimizationFA4
+    /// Provides the standard 0-input interface to the optimizationFA4
     /// MATLAB function.
     /// </summary>
     /// <param name="numArgsOut">The number of output arguments to return.</param>

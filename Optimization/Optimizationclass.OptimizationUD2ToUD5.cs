@@ -6,7 +6,7 @@ namespace Optimization
   using MathWorks.MATLAB.NET.Utility;
 
   /// <summary>
-  /// The Class class encapsulates deployed MATLAB code
+  /// The Optimizationclass class encapsulates deployed MATLAB code
   /// </summary>
   ///
   /// <remarks>
@@ -35,9 +35,9 @@ namespace Optimization
     /// Invokes the first  MATLAB function represented by the Optimization class.
     /// </summary>
     /// <param name="numArgsOut">The number of requested outputs.</param>
-    /// <param name="argsOut">Array of System.Object representing output argument list.  The number
+    /// <param name="argsOut">Array of MWArray representing output argument list.  The number
     /// of array elements must match numArgsOut.</param>
-    /// <param name="argsIn">Array of System.Object -- The input argument list.  The number of array elements
+    /// <param name="argsIn">Array of MWArray -- The input argument list.  The number of array elements
     /// must match the number of input parameters to the MATLAB function.</param>
     public void optimizationUD2(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
@@ -271,9 +271,9 @@ namespace Optimization
     /// Invokes the first  MATLAB function represented by the Optimization class.
     /// </summary>
     /// <param name="numArgsOut">The number of requested outputs.</param>
-    /// <param name="argsOut">Array of System.Object representing output argument list.  The number
+    /// <param name="argsOut">Array of MWArray representing output argument list.  The number
     /// of array elements must match numArgsOut.</param>
-    /// <param name="argsIn">Array of System.Object -- The input argument list.  The number of array elements
+    /// <param name="argsIn">Array of MWArray -- The input argument list.  The number of array elements
     /// must match the number of input parameters to the MATLAB function.</param>
     public void optimizationUD3(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
@@ -525,9 +525,9 @@ namespace Optimization
     /// Invokes the first  MATLAB function represented by the Optimization class.
     /// </summary>
     /// <param name="numArgsOut">The number of requested outputs.</param>
-    /// <param name="argsOut">Array of System.Object representing output argument list.  The number
+    /// <param name="argsOut">Array of MWArray representing output argument list.  The number
     /// of array elements must match numArgsOut.</param>
-    /// <param name="argsIn">Array of System.Object -- The input argument list.  The number of array elements
+    /// <param name="argsIn">Array of MWArray -- The input argument list.  The number of array elements
     /// must match the number of input parameters to the MATLAB function.</param>
     public void optimizationUD4(int numArgsOut, ref MWArray[] argsOut, MWArray[] argsIn)
     {
