@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Reflection;
 using MathWorks.MATLAB.NET.Arrays;
 using MathWorks.MATLAB.NET.Utility;
 
